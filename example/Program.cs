@@ -1,0 +1,9 @@
+using System;
+using Obderix.Weldatro.Calendar;
+
+// Culture is left null, so the thread's CurrentUICulture (from LANG) chooses the language.
+Console.WriteLine(Resources.AppFullName);
+foreach (string key in args)
+{
+    Console.WriteLine($"{key} = {Resources.ResourceManager.GetString(key, Resources.Culture)}");
+}
