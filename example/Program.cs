@@ -1,7 +1,7 @@
 using System;
 using Obderix.Weldatro.Calendar;
 
-// Culture is left null, so the thread's CurrentUICulture (from LANG) chooses the language.
+// Culture is left null, so the thread's CurrentUICulture (from LC_ALL, else LC_MESSAGES, else LANG) chooses the language.
 Console.WriteLine(Resources.AppFullName);
 foreach (string key in args)
 {
